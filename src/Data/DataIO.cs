@@ -193,7 +193,8 @@ namespace CPS_NoneDisplay.Data
         }
 
         /// <summary>
-        /// Returns true if the whole file was read without an exception, and false otherwise.
+        /// Returns true if the whole file was read without an exception and its root element was
+        /// seen, and false otherwise.
         /// </summary>
         public bool read(string path, DataApplication dat)
         {
@@ -366,7 +367,7 @@ namespace CPS_NoneDisplay.Data
                     dat.dataSysInfor.PF3Short = tApp.dataSysInfor.PF3Short;
                     dat.dataSysInfor.PF3Long = tApp.dataSysInfor.PF3Long;
                 }
-                return true;
+                return isThis;
             }
             catch
             {

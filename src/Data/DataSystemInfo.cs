@@ -44,7 +44,7 @@ namespace CPS_NoneDisplay.Data
         /// DataZone.
         /// </summary>
         private int zoneIdx = 0;
-        private decimal tsT = 0;
+        private decimal tsT = 100;//100-25600, step 100
         private string insertInfo = "";
         private string programPwd = "";
         private string optPwd = "";

@@ -2105,7 +2105,7 @@ namespace CPS_NoneDisplay.Data
                 sp.Close();
         }
 
-        private bool ConfigComPort(String pName)
+        public bool ConfigComPort(String pName)
         {
             //设置串口属性并打开串口
             sp.PortName = pName;
