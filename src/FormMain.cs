@@ -220,8 +220,8 @@ namespace CPS_NoneDisplay
             frmRadioInfo.TopLevel = false;
             frmRadioInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPage_RadioInfo.Controls.Add(frmRadioInfo);
-            // The port is copied only when the form is embedded. Later changes to portName do not
-            // reach this instance until it is rebuilt.
+            // The port is copied when the form is embedded and again when Ctrl+E unlocks it, so
+            // the radio information is written to the port in use at that moment.
             frmRadioInfo.portName = portName;
             frmRadioInfo.Show();
 
@@ -296,12 +296,12 @@ namespace CPS_NoneDisplay
         //新建文件 清空数据
         private void mS_File_New_Click(object sender, EventArgs e)
         {
-            this.mS_File.Enabled = false;
-            dataApplication = new DataApplication();
             // When the tabs are hidden, nothing is shown that could be lost, so no confirmation is
             // asked.
             if (!this.tabControl1.Visible)
             {
+                this.mS_File.Enabled = false;
+                dataApplication = new DataApplication();
                 getSettingFile();  //获取设定文件值，port和language
 
                 this.filePath = null;
@@ -313,6 +313,8 @@ namespace CPS_NoneDisplay
                 DialogResult result = suggestionForClearData();
                 if (result == DialogResult.Yes)
                 {
+                    this.mS_File.Enabled = false;
+                    dataApplication = new DataApplication();
                     frmZone.refreshZoneIdx();
                     frmZone.LoadData(dataApplication);
                     frmSysInfo.LoadData(dataApplication);
@@ -477,13 +479,16 @@ namespace CPS_NoneDisplay
         //信道信息
         private void mS_Edit_ChannelInfo_Click(object sender, EventArgs e)
         {
-
+            FormChannelInfo frmChannelInfo = new FormChannelInfo(dataApplication);
+            frmChannelInfo.ShowDialog();
+            frmZone.LoadData(dataApplication);
         }
         //系统信息
         private void mS_Edit_SystemInfo_Click(object sender, EventArgs e)
         {
             FormSystemInfo frmSysInfo = new FormSystemInfo(dataApplication);
             frmSysInfo.ShowDialog();
+            this.frmSysInfo.LoadData(dataApplication);
         }
         //DTMF信息
         private void mS_Edit_DTMF_Click(object sender, EventArgs e)
@@ -860,10 +865,9 @@ namespace CPS_NoneDisplay
 
         public void FormMain_KeyDown(object sender, KeyEventArgs e)
         {
-            FormRadioInformation frmRadioInfo = new FormRadioInformation(dataApplication);
-
             if (e.Control == true && e.KeyCode == Keys.E) 
             {
+                frmRadioInfo.portName = portName;
                 frmRadioInfo.btn_OK.Visible = true;
                 frmRadioInfo.btn_Cancel.Visible = true;
                 frmRadioInfo.tB_SerialNumber.Enabled = true;
