@@ -280,7 +280,7 @@ namespace CPS_NoneDisplay.Data
                                 else
                                     break;
                             }
-                            else if (sp.BytesToRead == 0)
+                            else if (cmd2state == 0)//no first byte yet; BytesToRead is not sampled twice
                             {
                                 break;
                             }
