@@ -2152,6 +2152,10 @@ namespace CPS_NoneDisplay.Data
                                 flagRetry = false;
                                 state = STATE.STATE_HANDSHAKE1;
                             }
+                            else
+                            {
+                                flagTransmitting = false;
+                            }
                         }
                         else
                         {
