@@ -131,6 +131,23 @@ namespace Tests
         }
 
         [Test]
+        public void ReadWhereNothingAnswersSaysSo()
+        {
+            using (new Radio("sleep 60"))
+            {
+                FormMain main = Ui.Start("English", Radio.Port);
+                DataApplication before = Ui.Get<DataApplication>(main, "dataApplication");
+                using (Dialogs d = new Dialogs())
+                {
+                    Ui.Click(main, "mS_Program_Read");
+                    Assert.AreEqual(new string[] { "The radio does not answer!" }, d.Messages);
+                }
+                Assert.AreSame(before, Ui.Get<DataApplication>(main, "dataApplication"));
+                main.Close();
+            }
+        }
+
+        [Test]
         public void WriteOfAToneThatIsNotOneSaysTheDataIsBad()
         {
             using (new Radio(0, "V1.00"))

@@ -139,10 +139,15 @@ namespace Tests
         private readonly Process socat;
 
         public Radio(int band, string version)
+            : this(Path.GetFullPath(Path.Combine(Application.StartupPath, "../../stubs/radio")) + " " + band + " " + version)
         {
-            string radio = Path.GetFullPath(Path.Combine(Application.StartupPath, "../../stubs/radio"));
+        }
+
+        /// <summary>Any other command as the peer, such as one that never answers.</summary>
+        public Radio(string command)
+        {
             File.Delete(Port);
-            ProcessStartInfo start = new ProcessStartInfo("socat", string.Format("pty,raw,echo=0,link={0} \"EXEC:{1} {2} {3}\"", Port, radio, band, version));
+            ProcessStartInfo start = new ProcessStartInfo("socat", string.Format("pty,raw,echo=0,link={0} \"EXEC:{1}\"", Port, command));
             start.UseShellExecute = false;
             socat = Process.Start(start);
             for (int i = 0; i < 100 && !File.Exists(Port); i++)
@@ -155,6 +160,7 @@ namespace Tests
         {
             socat.Kill();
             socat.WaitForExit();
+            File.Delete(Port);
         }
     }
 }
