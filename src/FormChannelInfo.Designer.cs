@@ -87,30 +87,35 @@ namespace CPS_NoneDisplay
             this.col_ChannelID.Width = 60;
             this.col_ChannelID.ReadOnly = true;
             this.col_ChannelID.Name = "col_ChannelID";
+            this.col_ChannelID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_RxFreq
             // 
             this.col_RxFreq.HeaderText = "接收频率";
             this.col_RxFreq.Width = 95;
             this.col_RxFreq.Name = "col_RxFreq";
+            this.col_RxFreq.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_TxFreq
             // 
             this.col_TxFreq.HeaderText = "发射频率";
             this.col_TxFreq.Width = 95;
             this.col_TxFreq.Name = "col_TxFreq";
+            this.col_TxFreq.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_RxCtsDcs
             // 
             this.col_RxCtsDcs.HeaderText = "亚音解码";
             this.col_RxCtsDcs.Width = 80;
             this.col_RxCtsDcs.Name = "col_RxCtsDcs";
+            this.col_RxCtsDcs.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_TxCtsDcs
             // 
             this.col_TxCtsDcs.HeaderText = "亚音编码";
             this.col_TxCtsDcs.Width = 80;
             this.col_TxCtsDcs.Name = "col_TxCtsDcs";
+            this.col_TxCtsDcs.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_PowerMode
             // 
@@ -153,6 +158,7 @@ namespace CPS_NoneDisplay
             this.col_Frequency_Measuring_Code.HeaderText = "码字";
             this.col_Frequency_Measuring_Code.Width = 90;
             this.col_Frequency_Measuring_Code.Name = "col_Frequency_Measuring_Code";
+            this.col_Frequency_Measuring_Code.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_Detected_Code_Type
             // 

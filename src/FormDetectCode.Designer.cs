@@ -42,12 +42,14 @@ namespace CPS_NoneDisplay
             this.col_CutOff.HeaderText = "截止";
             this.col_CutOff.Width = 120;
             this.col_CutOff.Name = "col_CutOff";
+            this.col_CutOff.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // col_Start
             // 
             this.col_Start.HeaderText = "起始";
             this.col_Start.Width = 120;
             this.col_Start.Name = "col_Start";
+            this.col_Start.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
             // btn_OK
             // 
