@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 
 using NUnit.Framework;
@@ -143,6 +144,27 @@ namespace Tests
                     Assert.AreEqual(new string[] { "The radio does not answer!" }, d.Messages);
                 }
                 Assert.AreSame(before, Ui.Get<DataApplication>(main, "dataApplication"));
+                main.Close();
+            }
+        }
+
+        [Test]
+        public void ReadFromAOneWireRadioOfAnotherModelSaysSo()
+        {
+            // A one-wire cable echoes the handshake; the reply after it (0x24, 0x0F, model, band,
+            // version, xor) comes in two parts, the first already more than 16 bytes with the echo.
+            string peer = Path.Combine(Path.GetTempPath(), "onewire.sh");
+            File.WriteAllText(peer, "head -c 13 >/dev/null\n" +
+                "printf '\\044\\013\\201\\002CONNECT\\002\\136\\044\\017Q75-10W'\n" +
+                "sleep 0.02\nprintf '\\000V1.00\\000'\nsleep 60\n");
+            using (new Radio("sh " + peer))
+            {
+                FormMain main = Ui.Start("English", Radio.Port);
+                using (Dialogs d = new Dialogs())
+                {
+                    Ui.Click(main, "mS_Program_Read");
+                    Assert.AreEqual(new string[] { "The radio model does not match!" }, d.Messages);
+                }
                 main.Close();
             }
         }

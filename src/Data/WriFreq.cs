@@ -309,6 +309,9 @@ namespace CPS_NoneDisplay.Data
                             }
                             else if (sp.BytesToRead >= 16)//PRO握手信息 PD-M4A2  
                             {
+                                System.Threading.Thread.Sleep(40);//an echoed (one-wire) reply still coming in reaches 12 + 16 bytes meanwhile
+                                if (sp.BytesToRead >= (12 + 16))
+                                    break;
                                 sp.Read(bufForReceiveData, 0, sp.BytesToRead);
                                 if (bufForReceiveData[0] == 0x0F)
                                 {
@@ -421,9 +424,9 @@ namespace CPS_NoneDisplay.Data
                             ASCIIEncoding asciiEncoding1 = new ASCIIEncoding();
                             byte[] serilal = new byte[6];
                             bool overRead = true;
-                            for (int i = handshake_cmd_len + 3; i < 8; i++)
+                            for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 8; i++)
                             {
-                                serilal[i - 3] = bufForReceiveData[i + 8 - 1];
+                                serilal[i - (handshake_cmd_len + 3)] = bufForReceiveData[i + 8 - 1];
                             }
                             explainRadioVersion(serilal);
                             if (radioinfo1 == 1)
