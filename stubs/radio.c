@@ -3,14 +3,14 @@
  * its firmware. It speaks the two-wire protocol of src/Data/WriFreq.cs on stdin/stdout, which
  * socat joins to a pseudo-terminal the program opens as its serial port:
  *
- *     socat pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:"stubs/radio BAND VERSION"
+ *     socat pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:"stubs/radio BAND VERSION [MEMORY]"
  *
  * BAND is the frequency band it reports (0-3, Common.FqRange) and VERSION its five-character
  * software version. Frames come as 0x24, L, 0x81, command, ..., xor (L+2 bytes); it answers the
  * handshake with the model bytes WriFreq checks, takes a check key that matches the password
  * stored at 0x0200 (any key while none is stored; always the factory key), reads and writes
- * 8-byte blocks of its 8 KiB memory (erased 0xFF), which it keeps while it runs, and acknowledges
- * END.
+ * 8-byte blocks of its 8 KiB memory (erased 0xFF, or first filled from the file MEMORY), which it
+ * keeps while it runs, and acknowledges END.
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -59,13 +59,20 @@ int main(int argc, char **argv)
 {
     unsigned char f[64], r[17];
     int band, len, i, c;
-    if (argc != 3 || strlen(argv[2]) != 5)
+    if ((argc != 3 && argc != 4) || strlen(argv[2]) != 5)
     {
-        fprintf(stderr, "usage: %s BAND VERSION   (BAND 0-3, VERSION five characters)\n", argv[0]);
+        fprintf(stderr, "usage: %s BAND VERSION [MEMORY]   (BAND 0-3, VERSION five characters)\n", argv[0]);
         return 2;
     }
     band = atoi(argv[1]);
     memset(memory, 0xFF, sizeof memory);
+    if (argc == 4)
+    {
+        FILE *m = fopen(argv[3], "rb");
+        if (m == NULL || fread(memory, 1, sizeof memory, m) == 0)
+            return 2;
+        fclose(m);
+    }
     r[2] = 0x81;
     for (;;)
     {

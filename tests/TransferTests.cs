@@ -170,6 +170,35 @@ namespace Tests
         }
 
         [Test]
+        public void ReadPutsEachDetectCodeOnItsOwnChannelPastErasedOnes()
+        {
+            // Erased memory but for the detect codes of zone 1 channel 2 and zone 2 channel 16.
+            byte[] memory = new byte[0x2000];
+            for (int i = 0; i < memory.Length; i++)
+            {
+                memory[i] = 0xFF;
+            }
+            new byte[] { 0x18, 0xab, 0xcd, 0xef }.CopyTo(memory, 0x1400 + 8 * 1);
+            new byte[] { 0x18, 0x12, 0x34, 0x56 }.CopyTo(memory, 0x1400 + 8 * (16 + 15));
+            string image = Path.Combine(Path.GetTempPath(), "radio-memory.bin");
+            File.WriteAllBytes(image, memory);
+            using (new Radio(0, "V1.00", image))
+            {
+                FormMain main = Ui.Start("English", Radio.Port);
+                using (Dialogs d = new Dialogs())
+                {
+                    Ui.Click(main, "tsBtn_Read");
+                    Assert.AreEqual(0, d.Messages.Count);
+                }
+                DataZone zones = Ui.Get<DataApplication>(main, "dataApplication").dataZone;
+                Assert.AreEqual(new string[] { "", "abcdef", "", "123456" },
+                    new string[] { zones.ListZone[0].DataChannelList[0].Frequency_Measuring_Code, zones.ListZone[0].DataChannelList[1].Frequency_Measuring_Code,
+                        zones.ListZone[1].DataChannelList[0].Frequency_Measuring_Code, zones.ListZone[1].DataChannelList[15].Frequency_Measuring_Code });
+                main.Close();
+            }
+        }
+
+        [Test]
         public void WriteOfAToneThatIsNotOneSaysTheDataIsBad()
         {
             using (new Radio(0, "V1.00"))

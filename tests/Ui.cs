@@ -138,8 +138,9 @@ namespace Tests
         public const string Port = "/dev/ttyUSB9";
         private readonly Process socat;
 
-        public Radio(int band, string version)
-            : this(Path.GetFullPath(Path.Combine(Application.StartupPath, "../../stubs/radio")) + " " + band + " " + version)
+        /// <summary>The stand-in; memory, when given, is a file its memory starts with.</summary>
+        public Radio(int band, string version, string memory = "")
+            : this((Path.GetFullPath(Path.Combine(Application.StartupPath, "../../stubs/radio")) + " " + band + " " + version + " " + memory).TrimEnd())
         {
         }
 

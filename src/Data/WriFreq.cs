@@ -776,8 +776,8 @@ namespace CPS_NoneDisplay.Data
                                             buf2[k] = dat1[k + 4];
                                         }
                                         bufForData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code = explainCHFMCode(buf1, numOfDetectCode, numOfZone);
-                                        numOfDetectCode++;
                                     }
+                                    numOfDetectCode++;
                                 }
                                 if (eepAddr < 0x1C00)
                                 {
