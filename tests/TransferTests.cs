@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 
@@ -131,20 +132,32 @@ namespace Tests
             }
         }
 
-        [Test]
+        [Test, Timeout(60000)]
         public void ReadWhereNothingAnswersSaysSo()
         {
-            using (new Radio("sleep 60"))
+            // Listed after the silent port, so the read moves on to it: a link left by an
+            // unplugged cable, which does not open.
+            const string unplugged = "/dev/ttyUSB8";
+            File.Delete(unplugged);
+            Process.Start("ln", "-s /nonexistent " + unplugged).WaitForExit();
+            try
             {
-                FormMain main = Ui.Start("English", Radio.Port);
-                DataApplication before = Ui.Get<DataApplication>(main, "dataApplication");
-                using (Dialogs d = new Dialogs())
+                using (new Radio("sleep 60"))
                 {
-                    Ui.Click(main, "mS_Program_Read");
-                    Assert.AreEqual(new string[] { "The radio does not answer!" }, d.Messages);
+                    FormMain main = Ui.Start("English", Radio.Port);
+                    DataApplication before = Ui.Get<DataApplication>(main, "dataApplication");
+                    using (Dialogs d = new Dialogs())
+                    {
+                        Ui.Click(main, "mS_Program_Read");
+                        Assert.AreEqual(new string[] { "The radio does not answer!" }, d.Messages);
+                    }
+                    Assert.AreSame(before, Ui.Get<DataApplication>(main, "dataApplication"));
+                    main.Close();
                 }
-                Assert.AreSame(before, Ui.Get<DataApplication>(main, "dataApplication"));
-                main.Close();
+            }
+            finally
+            {
+                File.Delete(unplugged);
             }
         }
 
