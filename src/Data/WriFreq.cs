@@ -103,11 +103,11 @@ namespace CPS_NoneDisplay.Data
         #region//外部全局变量
         public MySerialPort sp = null;
         public WRIFREQ_DIR opDir = WRIFREQ_DIR.DIR_READ;
-        public STATE state = STATE.STATE_HANDSHAKE1;
-        public bool flagTransmitting = false;
-        private bool flagRetry = false;
+        public volatile STATE state = STATE.STATE_HANDSHAKE1;
+        public volatile bool flagTransmitting = false;
+        private volatile bool flagRetry = false;
         private bool flagReadProtocol = false;
-        private int timesForRetry = 3;
+        private volatile int timesForRetry = 3;
         private int FreqBand = 0;
         private int jmp = 0;//用于控制通道起始序号
         public int totel1 = 0x1C00;
@@ -208,6 +208,10 @@ namespace CPS_NoneDisplay.Data
             {
                 return RESULT_STATE.ILLEGAL_DATA;
             }
+            finally
+            {
+                timer.Stop();
+            }
         }
 
         public RESULT_STATE DoIt()
@@ -244,6 +248,10 @@ namespace CPS_NoneDisplay.Data
             catch
             {
                 return RESULT_STATE.ILLEGAL_DATA;
+            }
+            finally
+            {
+                timer.Stop();
             }
         }
 
@@ -925,7 +933,7 @@ namespace CPS_NoneDisplay.Data
                                 else
                                 {
                                     flagTransmitting = false;
-                                    return true;
+                                    return false;
                                 }
                             }
                             break;
@@ -1098,7 +1106,7 @@ namespace CPS_NoneDisplay.Data
                                 sp.Read(bufForReceiveData, 0, sp.BytesToRead);
                                 if (bufForReceiveData[3 + write_cmd_total_len] == 0x06)
                                 {
-                                    if (eepAddr < 0x1C00)
+                                    if (eepAddr < 0x1BF8)
                                     {
                                         eepAddr = (ushort)(eepAddr + 8);
                                         totel++; 
@@ -1737,7 +1745,7 @@ namespace CPS_NoneDisplay.Data
             try
             {
                 double j = double.Parse(freq, Provider);
-                i = (uint)(j * 1000000);
+                i = (uint)Math.Round(j * 1000000);
                 data[0] = (byte)(i >> 24);
                 data[1] = (byte)(i >> 16);
                 data[2] = (byte)(i >> 8);
