@@ -66,10 +66,10 @@ namespace CPS_NoneDisplay
             {
                 //Vista
                 Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SoftWare\\Microsoft\\Windows NT\\CurrentVersion\\AppCompatFlags\\Layers", true);
-                // If the user key cannot be opened, the key is created under the local-machine
-                // hive instead.
+                // If the user key cannot be opened, it is created in the user hive, which needs no
+                // administrator rights.
                 if (regkey == null)
-                    regkey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("SoftWare\\Microsoft\\Windows NT\\CurrentVersion\\AppCompatFlags\\Layers");
+                    regkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SoftWare\\Microsoft\\Windows NT\\CurrentVersion\\AppCompatFlags\\Layers");
                 // This runs only when no compatibility-layer entry exists for this executable
                 // path. The entry is written once, so the restart below happens at most once per
                 // path.
@@ -184,7 +184,7 @@ namespace CPS_NoneDisplay
             }
             else if (dataApplication.dataRadioInfo.FrequencyBand == (int)Common.FqRange.VHF)
             {
-                label_FreqRange.Text = "UHF:136-174MHz";
+                label_FreqRange.Text = "VHF:136-174MHz";
             }
             else if (dataApplication.dataRadioInfo.FrequencyBand == (int)Common.FqRange.MiddleBand_A)
             {
@@ -824,8 +824,11 @@ namespace CPS_NoneDisplay
                 this.tsBtn_Write.Image = CPS_NoneDisplay.Properties.Resources.Write_Eng;
 
             }
-            // New sub-form instances replace the old ones. Init_TabControl clears each tab page
-            // before adding the new instance.
+            // New sub-form instances replace the old ones, which are disposed. Init_TabControl
+            // clears each tab page before adding the new instance.
+            frmSysInfo.Dispose();
+            frmRadioInfo.Dispose();
+            frmZone.Dispose();
             frmSysInfo = new FormSystemInfo(dataApplication);
             frmRadioInfo = new FormRadioInformation(dataApplication);
             frmZone = new FormChannelInfo(dataApplication);
