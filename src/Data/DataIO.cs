@@ -174,7 +174,7 @@ namespace CPS_NoneDisplay.Data
             xWri.WriteAttributeString(nodeOfSystemInfo[0][14], dat.Testjump.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[0][15], dat.Testmode.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[0][16], dat.Noise_Cancellation.ToString());
-            xWri.WriteAttributeString(nodeOfSystemInfo[0][17], dat.RadioFrequency.ToString());
+            xWri.WriteAttributeString(nodeOfSystemInfo[0][17], dat.RadioFrequency.ToString(Provider));
             xWri.WriteAttributeString(nodeOfSystemInfo[0][18], dat.TsT.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[0][19], dat.SingleTone.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[0][20], dat.ZoneIdx.ToString());
@@ -202,11 +202,12 @@ namespace CPS_NoneDisplay.Data
             // attribute, a bad number, a zone or channel index out of range) returns false before
             // dat is touched, so a failed load never leaves dat half-filled.
             DataApplication tApp = new DataApplication();
+            XmlReader rXR = null;
             try
             {
                 int index = 0, r = 0;
                 bool isThis = false;
-                XmlReader rXR = XmlReader.Create(path);
+                rXR = XmlReader.Create(path);
                 while (rXR.Read())
                 {
                     // Dispatch is on the node name alone, so each case runs once for every node
@@ -272,9 +273,8 @@ namespace CPS_NoneDisplay.Data
                             tApp.dataSysInfor.Testjump = Int32.Parse(rXR.GetAttribute(13));
                             tApp.dataSysInfor.Testmode = Int32.Parse(rXR.GetAttribute(14));
                             tApp.dataSysInfor.Noise_Cancellation = Int32.Parse(rXR.GetAttribute(15));
-                            // Decimal.Parse without a format provider uses the current culture, so
-                            // the decimal separator in the file must match that culture.
-                            tApp.dataSysInfor.RadioFrequency = Decimal.Parse(rXR.GetAttribute(16));
+                            // Written and read with Provider, so the file is the same in every culture.
+                            tApp.dataSysInfor.RadioFrequency = Decimal.Parse(rXR.GetAttribute(16), Provider);
                             tApp.dataSysInfor.TsT = Int32.Parse(rXR.GetAttribute(17));
                             tApp.dataSysInfor.SingleTone = Int32.Parse(rXR.GetAttribute(18));
                             tApp.dataSysInfor.ZoneIdx = Int32.Parse(rXR.GetAttribute(19));
@@ -371,6 +371,8 @@ namespace CPS_NoneDisplay.Data
             }
             catch
             {
+                if (rXR != null)
+                    rXR.Close();
                 return false;
             }
         }
