@@ -169,7 +169,7 @@ namespace Tests
             string peer = Path.Combine(Path.GetTempPath(), "onewire.sh");
             File.WriteAllText(peer, "head -c 13 >/dev/null\n" +
                 "printf '\\044\\013\\201\\002CONNECT\\002\\136\\044\\017Q75-10W'\n" +
-                "sleep 0.02\nprintf '\\000V1.00\\000'\nsleep 60\n");
+                "sleep 0.01\nprintf '\\000V1.00\\000'\nsleep 60\n");
             using (new Radio("sh " + peer))
             {
                 FormMain main = Ui.Start("English", Radio.Port);
