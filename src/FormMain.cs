@@ -319,6 +319,7 @@ namespace CPS_NoneDisplay
                     frmZone.LoadData(dataApplication);
                     frmSysInfo.LoadData(dataApplication);
                     frmRadioInfo.loadData(dataApplication);
+                    loadFreaRange();
 
 
                     getSettingFile();  //获取设定文件值，port和language
@@ -359,6 +360,7 @@ namespace CPS_NoneDisplay
                     frmZone.LoadData(dataApplication);
                     frmSysInfo.LoadData(dataApplication);
                     frmRadioInfo.loadData(dataApplication);
+                    loadFreaRange();
 
 
                 }
@@ -618,6 +620,7 @@ namespace CPS_NoneDisplay
                     frmZone.LoadData(dataApplication);
                     frmSysInfo.LoadData(dataApplication);
                     frmRadioInfo.loadData(dataApplication);
+                    loadFreaRange();
                 }
 
             }
