@@ -93,8 +93,7 @@ namespace CPS_NoneDisplay
             frmZone = new FormChannelInfo(dataApplication);
             Init_TabControl();
 
-            Size sizeToolStrip = new Size(32,32);
-            toolStrip.ImageScalingSize = sizeToolStrip;
+            toolStrip.ImageScalingSize = new Size(32,32);
         }
         #region 窗口加载
 
@@ -340,13 +339,12 @@ namespace CPS_NoneDisplay
             dialog.CheckPathExists = true;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                string IniFilePath = dialog.FileName;
-                filePath = IniFilePath;
+                filePath = dialog.FileName;
 
                 FileTools fileOpen = new FileTools();
                 // read fills the existing DataApplication in place. The sub-forms are then
                 // reloaded from that same object.
-                if (fileOpen.read(IniFilePath, dataApplication))
+                if (fileOpen.read(filePath, dataApplication))
                 {
                     if (language == "Chinese")
                     {
@@ -639,7 +637,6 @@ namespace CPS_NoneDisplay
         //通讯端口
         private void mS_Setting_CommunicationPort_Click(object sender, EventArgs e)
         {
-            string filename = "";
             FormCom frmCom = new FormCom(portName);
             // The port is saved to the INI file only when the dialog returns OK.
             if (frmCom.ShowDialog() == DialogResult.OK)
@@ -647,7 +644,7 @@ namespace CPS_NoneDisplay
                 this.portName = frmCom.portName;
 
                 label_Port.Text = portName;
-                filename = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
+                string filename = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
                 WritePrivateProfileString("Config", "com", portName, filename);
 
             }
@@ -659,7 +656,6 @@ namespace CPS_NoneDisplay
             // here is what detects a change afterwards.
             String backup_lang = language;
 
-            string filename = "";
             FormLanguage frm_Lang = new FormLanguage();
             if (frm_Lang.ShowDialog() == DialogResult.OK)
             {
@@ -668,7 +664,7 @@ namespace CPS_NoneDisplay
                    // Rerunning Load relabels the window and rebuilds the sub-forms. It does not
                    // reread the INI file, because initformflag is already false.
                    FormMain_Load(this, null);                 
-                   filename = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
+                   string filename = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
                    WritePrivateProfileString("Config", "lang", language, filename);
                 }
             }

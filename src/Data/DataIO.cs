@@ -387,8 +387,7 @@ namespace CPS_NoneDisplay.Data
         {
             // SerialPort.Write takes an array, so the single byte is wrapped in a one-element
             // buffer.
-            byte[] MyData = new byte[] { dat };
-            this.Write(MyData, 0, 1);
+            this.Write(new byte[] { dat }, 0, 1);
         }
     }
 }

@@ -175,13 +175,11 @@ namespace CPS_NoneDisplay.Data
         //连接对讲机
         public RESULT_STATE DoIt1()
         {
-            RESULT_STATE res = new RESULT_STATE();
-            res = RESULT_STATE.SUCCESS;
             radioinfo1 = 1;
             flagTransmitting = true;
             try
             {
-                res = handShake();
+                RESULT_STATE res = handShake();
                 if (res == RESULT_STATE.SUCCESS)
                 {
                     if (opDir == WRIFREQ_DIR.DIR_READ)
@@ -216,13 +214,11 @@ namespace CPS_NoneDisplay.Data
 
         public RESULT_STATE DoIt()
         {
-            RESULT_STATE res = new RESULT_STATE();
-            res = RESULT_STATE.SUCCESS;
             radioinfo1 = 2;
             flagTransmitting = true;
             try
             {
-                res = handShake();
+                RESULT_STATE res = handShake();
                 if (res == RESULT_STATE.SUCCESS)
                 {
                     if (opDir == WRIFREQ_DIR.DIR_READ)
@@ -344,7 +340,6 @@ namespace CPS_NoneDisplay.Data
                         case STATE.STATE_HANDSHAKE3:
                             wF1 = new WriFreq1(sP, dataApp.dataRadioInfo, WRIFREQ_DIR.DIR_READ);
                             int Cmodel = 0;
-                            ASCIIEncoding stringEncoding = new ASCIIEncoding();
                             string codeData = "M4A-10W";
                             string codeData2 = "M4A-10W";
                             int buf = bufForData.dataRadioInfo.Model;
@@ -431,7 +426,6 @@ namespace CPS_NoneDisplay.Data
                         case STATE.STATE_HANDSHAKE4:
                             ASCIIEncoding asciiEncoding1 = new ASCIIEncoding();
                             byte[] serilal = new byte[6];
-                            bool overRead = true;
                             for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 8; i++)
                             {
                                 serilal[i - (handshake_cmd_len + 3)] = bufForReceiveData[i + 8 - 1];
@@ -529,8 +523,6 @@ namespace CPS_NoneDisplay.Data
         {
             Byte[] dat1 = new byte[8];
             Byte[] dat2 = new byte[8];
-            Byte[] dat3 = new byte[8];
-            Byte[] dat4 = new byte[8];
             while (flagTransmitting)
             {
                 if (!flagRetry)
@@ -610,7 +602,6 @@ namespace CPS_NoneDisplay.Data
                                     return true;
                                 else
                                 {
-                                    String str = ToHexString(bufForReceiveData);
                                     MessageBox.Show("发送结束读频指令失败");
                                 }
                                     
@@ -628,12 +619,6 @@ namespace CPS_NoneDisplay.Data
         {
             Byte[] dat1 = new byte[8];
             Byte[] dat2 = new byte[8];
-            Byte[] dat3 = new byte[8];
-            Byte[] dat4 = new byte[8];
-            Byte[] dat5 = new byte[16];
-            Byte[] dat6 = new byte[16];
-            Byte[] dat7 = new byte[16];
-            Byte[] dat8 = new byte[16];
             state = STATE.STATE_READ1;
             while (flagTransmitting)
             {
@@ -777,11 +762,9 @@ namespace CPS_NoneDisplay.Data
                                     if ((dat1[0] != 0xFF))
                                     {
                                         Byte[] buf1 = new Byte[4];
-                                        Byte[] buf2 = new Byte[4];
                                         for (int k = 0; k < 4; k++)
                                         {
                                             buf1[k] = dat1[k + 0];
-                                            buf2[k] = dat1[k + 4];
                                         }
                                         bufForData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code = explainCHFMCode(buf1, numOfDetectCode, numOfZone);
                                     }
@@ -822,11 +805,6 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     flagTransmitting = false;
                                     return true;
-                                }
-                                else
-                                {
-                                    String str = ToHexString(bufForReceiveData);
-
                                 }
 
                             }
@@ -1027,8 +1005,7 @@ namespace CPS_NoneDisplay.Data
 
                                 if ((eepAddr & 0x0008) == 0x0008)//写信道的CDCSS，CTCSS类型等参数
                                 {
-                                    Byte[] k = new Byte[2];
-                                    k = caculateSubAudio(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxCtsDcs);
+                                    Byte[] k = caculateSubAudio(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxCtsDcs);
                                     dat2[7] = k[0];
                                     dat2[8] = k[1];
                                     k = caculateSubAudio(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].TxCtsDcs);
@@ -1052,10 +1029,9 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 else//写信道的频率
                                 {
-                                    Byte[] k = new Byte[4];
                                     if (appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxFreq != "")
                                     {
-                                        k = caculateFreqForTx(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxFreq);
+                                        Byte[] k = caculateFreqForTx(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxFreq);
                                         dat2[7] = k[0];
                                         dat2[8] = k[1];
                                         dat2[9] = k[2];
@@ -1167,7 +1143,6 @@ namespace CPS_NoneDisplay.Data
                                     }
                                     else
                                     {
-                                        String str = ToHexString(bufForReceiveData);
                                         state = STATE.STATE_WRITE4;
                                     }
                                 }
@@ -1198,10 +1173,9 @@ namespace CPS_NoneDisplay.Data
 
         private string caculateFreq(byte[] dat)
         {
-            uint num = 0;
             if (dat[0] != 0xff)
             {
-                num = dat[0];
+                uint num = dat[0];
                 num = (num << 8) | dat[1];
                 num = (num << 8) | dat[2];
                 num = (num << 8) | dat[3];
@@ -1239,10 +1213,9 @@ namespace CPS_NoneDisplay.Data
 
         private string caculateCTCSS(byte[] dat)
         {
-            uint num = 0;
             if ((dat[0] != 0xFF) && (dat[1] != 0xFF))
             {
-                num = (uint)(((dat[1]>>4) & 0x0F) * 1000);
+                uint num = (uint)(((dat[1]>>4) & 0x0F) * 1000);
                 num += (uint)((dat[1] & 0x0F) * 100);
                 num += (uint)(((dat[0]>>4) & 0x0F) * 10);
                 num += (uint)(dat[0] & 0x0F);
@@ -1269,12 +1242,10 @@ namespace CPS_NoneDisplay.Data
                 {
                     bX = true;
                 }
-                string cdcss;
-                ushort i = 0;
-                i = (ushort)((dat[1] & 0x0F) * 100);
+                ushort i = (ushort)((dat[1] & 0x0F) * 100);
                 i += (ushort)(((dat[0]>>4) & 0x0F) * 10);
                 i += (ushort)(dat[0] & 0x0F);
-                cdcss = i.ToString();
+                string cdcss = i.ToString();
                 if (cdcss.Length == 2)
                     cdcss = "D0" + cdcss;
                 else if (cdcss.Length == 1)
@@ -1666,8 +1637,7 @@ namespace CPS_NoneDisplay.Data
         private String explainCHFMCode(byte[] dat1, int row, int zoneIdx)
         {
             string tpwd = "";
-            string buf = "";
-            buf = explainFreqMeasureCode(dat1);
+            string buf = explainFreqMeasureCode(dat1);
             if ((dat1[0]) == 0x17)
             {
                 bufForData.dataZone.ListZone[zoneIdx].DataChannelList[row].Detected_Code_Type = 0;
@@ -1700,12 +1670,10 @@ namespace CPS_NoneDisplay.Data
  
       private String explainFM01code(byte[] dat)
         {
-            int num=0;
-            num = dat[0];
+            int num = dat[0];
             num = (num << 8) | dat[1];
             num = (num << 8) | dat[2];
-            double tmp = 0;
-            tmp = (num / 10.0);
+            double tmp = num / 10.0;
             if (tmp > 260)
             {
                 if (FormMain.GetLang() == "English")
@@ -1741,11 +1709,10 @@ namespace CPS_NoneDisplay.Data
         private Byte[] caculateFreqForTx(string freq)
         {
             Byte[] data = new byte[4];
-            uint i = 0;
             try
             {
                 double j = double.Parse(freq, Provider);
-                i = (uint)Math.Round(j * 1000000);
+                uint i = (uint)Math.Round(j * 1000000);
                 data[0] = (byte)(i >> 24);
                 data[1] = (byte)(i >> 16);
                 data[2] = (byte)(i >> 8);
@@ -1894,11 +1861,10 @@ namespace CPS_NoneDisplay.Data
         private void loadLastSetTime()//附加上次写频时间
         {
             ASCIIEncoding code = new ASCIIEncoding();
-            string time = "";
             //将日期时间转换为指定格式的字符串
             byte[] timebuf1 = new byte[8];
             byte[] timebuf2 = new byte[8];
-            time = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            string time = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
             byte[] timebuf = code.GetBytes(time);
             for (int i = 0; i < 8; i++)
             {
@@ -1912,10 +1878,8 @@ namespace CPS_NoneDisplay.Data
         private Byte[] loadFreqMeasureCode(string data, int type)
         {
             byte[] destBuf = new byte[4];
-            string str = data;
-            if (str != "")
+            if (data != "")
             {
-                str = data.PadLeft(6, '0');
                 if (type == 0)
                 {
                     destBuf = new byte[4] { 0x17, 0x00, 0x00, 0x00 };
