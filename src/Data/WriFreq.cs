@@ -1308,18 +1308,18 @@ namespace CPS_NoneDisplay.Data
 
         private void explainSystemData1(byte[] data)
         {
-            bufForData.dataSysInfor.ToT = (byte)(data[0x00]);
+            bufForData.dataSysInfor.ToT = data[0x00];
             bufForData.dataSysInfor.TsT = (data[0x01] + 1) * 100;           
-            bufForData.dataSysInfor.Sql = sq_lv[(byte)data[0x04]];
-            bufForData.dataSysInfor.VoxLv = sq_lv[(byte)data[0x05]];
+            bufForData.dataSysInfor.Sql = sq_lv[data[0x04]];
+            bufForData.dataSysInfor.VoxLv = sq_lv[data[0x05]];
             bufForData.dataSysInfor.VoxDelay = data[0x06] - 1;
-            bufForData.dataSysInfor.Save = (byte)(data[0x07]);
+            bufForData.dataSysInfor.Save = data[0x07];
         }
 
         private void explainSystemData2(byte[] data)
         {
-            bufForData.dataSysInfor.Beep =(byte)((data[0x00]&0x80)>>7);
-            bufForData.dataSysInfor.Voice = (byte)((data[0x00] & 0x60)>>5);
+            bufForData.dataSysInfor.Beep = (data[0x00]&0x80)>>7;
+            bufForData.dataSysInfor.Voice = (data[0x00] & 0x60)>>5;
             if ((data[0x00] & 0x07) != 0 && (data[0x00] & 0x07) == 0x04)
             {
                 bufForData.dataSysInfor.Tail = 1;
@@ -1328,10 +1328,10 @@ namespace CPS_NoneDisplay.Data
             {
                 bufForData.dataSysInfor.Tail = 0;
             }
-            bufForData.dataSysInfor.Jmp = (byte)(data[0x01] & 0x03);
-            bufForData.dataSysInfor.Testjump = (byte)((data[0x01] & 0x04)>>2);
-            bufForData.dataSysInfor.Testmode = (byte)((data[0x01] & 0x18) >> 3);
-            bufForData.dataSysInfor.Noise_Cancellation =(byte)((data[0x01] & 0x40) >> 6);
+            bufForData.dataSysInfor.Jmp = data[0x01] & 0x03;
+            bufForData.dataSysInfor.Testjump = (data[0x01] & 0x04)>>2;
+            bufForData.dataSysInfor.Testmode = (data[0x01] & 0x18) >> 3;
+            bufForData.dataSysInfor.Noise_Cancellation = (data[0x01] & 0x40) >> 6;
             bufForData.dataSysInfor.ZoneIdx  = data[0x02];
             bufForData.dataSysInfor.RadioFrequency = (decimal)((data[0x03] << 8) | data[0x04]) / 100;
             bufForData.dataSysInfor.SingleTone = data[0x07] & 0x07;
@@ -1762,8 +1762,8 @@ namespace CPS_NoneDisplay.Data
             }
             else
             {
-                c[1] = (byte)(0xFF);
-                c[0] = (byte)(0xFF);
+                c[1] = 0xFF;
+                c[0] = 0xFF;
             }
             return c;
         }
@@ -1772,8 +1772,8 @@ namespace CPS_NoneDisplay.Data
         {
             buffer[7] = (byte)(data.ToT);
             buffer[8] = (byte)((data.TsT / 100) - 1);
-            buffer[11] = (byte)sq_lv[data.Sql];
-            buffer[12] = (byte)sq_lv[data.VoxLv];
+            buffer[11] = sq_lv[data.Sql];
+            buffer[12] = sq_lv[data.VoxLv];
             buffer[13] = (byte)(data.VoxDelay + 1);
             buffer[14] = (byte)(data.Save);
         }
@@ -1825,7 +1825,7 @@ namespace CPS_NoneDisplay.Data
                 buffer[9] = (byte)(Array.IndexOf(DataApplication.KeyFunctionCh, data.PF2Short));
                 buffer[10] = (byte)(Array.IndexOf(DataApplication.KeyFunctionCh, data.PF2Long));
                 buffer[11] = (byte)(Array.IndexOf(DataApplication.KeyFunctionCh, data.PF3Short));
-                buffer[12] = (byte)5;
+                buffer[12] = 5;
             }
             else
             {
@@ -1834,11 +1834,11 @@ namespace CPS_NoneDisplay.Data
                 buffer[9] = (byte)(Array.IndexOf(DataApplication.KeyFunctionEn, data.PF2Short));
                 buffer[10] = (byte)(Array.IndexOf(DataApplication.KeyFunctionEn, data.PF2Long));
                 buffer[11] = (byte)(Array.IndexOf(DataApplication.KeyFunctionEn, data.PF3Short));
-                buffer[12] = (byte)5;
+                buffer[12] = 5;
             }
 
-            buffer[13] = (byte)0xff;
-            buffer[14] = (byte)0xff;
+            buffer[13] = 0xff;
+            buffer[14] = 0xff;
         }
 
         private void loadProgramPwd(byte[] buffer, DataSystemInfo data)
@@ -1854,7 +1854,7 @@ namespace CPS_NoneDisplay.Data
             buffer[12] = 0x00;
             for (int i = 0; i < readOpPwd.Length; i++)
             {
-                buffer[i + 4 + 3] = (byte)readOpPwd[i];
+                buffer[i + 4 + 3] = readOpPwd[i];
             }
         }
 
@@ -1953,8 +1953,8 @@ namespace CPS_NoneDisplay.Data
             }
             else
             {
-                c[1] = (byte)(0xFF);
-                c[0] = (byte)(0xFF);
+                c[1] = 0xFF;
+                c[0] = 0xFF;
             }
             return c;
         }
@@ -1971,7 +1971,7 @@ namespace CPS_NoneDisplay.Data
             buffer[11] |= (byte)(data.AutoResponse << 4);
             buffer[12] = (byte)(data.CallGroupWord);
             buffer[13] = (byte)(data.AutoResetTime);
-            buffer[14] = (byte)0xff;
+            buffer[14] = 0xff;
         }
 
         private Byte[] setDTMFWord2Hex(string str)
