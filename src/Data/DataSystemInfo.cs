@@ -37,7 +37,7 @@ namespace CPS_NoneDisplay.Data
         private int flyBcakB = 0;//插话扫描延时
         private int rxScanReginDelayTime = 2;//上电扫描优先时间
         private int txScanReginDelayTime = 2;//无扫描返回时间
-        private int ScanReturnType = 0;//扫描返回类型
+        private int scanReturnType = 0;//扫描返回类型
         private int scanmode = 0; //扫描区代换模式
         /// <summary>
         /// Zone index kept in 0..15 by the ZoneIdx setter, matching the sixteen zones held by
@@ -357,10 +357,10 @@ namespace CPS_NoneDisplay.Data
         }
 
         //扫描返回类型
-        public int ScanReturnType1
+        public int ScanReturnType
         {
-            get { return ScanReturnType; }
-            set { ScanReturnType = value; }
+            get { return scanReturnType; }
+            set { scanReturnType = value; }
         }
 
         //开机显示字符（仅在显示屏机型有效）
