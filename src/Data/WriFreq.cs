@@ -78,9 +78,9 @@ namespace CPS_NoneDisplay.Data
                                              0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,
                                              0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF}; //写Q75的第二个数据
         //M4A
-        private Byte[] dat1 = new byte[15] {0x24,0x0D,0x01,0x57,0x00,0x00,0x08,
+        private Byte[] blankWriteFrame = new byte[15] {0x24,0x0D,0x01,0x57,0x00,0x00,0x08,
                                              0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF}; //写M4A的第一个数据
-        private Byte[] dat2 = new byte[15] {0x24,0x0D,0x01,0x57,0x00,0x00,0x08,
+        private Byte[] writeFrame = new byte[15] {0x24,0x0D,0x01,0x57,0x00,0x00,0x08,
                                              0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF,0xFF}; //写M4A的第二个数据
 
         private Byte[] TabelEndCommucation = new Byte[4] { 0x45, 0x4E, 0x44, 0x23 };
@@ -108,7 +108,7 @@ namespace CPS_NoneDisplay.Data
         private volatile bool flagRetry = false;
         private bool flagReadProtocol = false;
         private volatile int timesForRetry = 3;
-        private int FreqBand = 0;
+        private int freqBandMismatch = 0;
         private int jmp = 0;//用于控制通道起始序号
         public int totel1 = 0x1C00;
         public int totel2 = 0x1C00;
@@ -299,7 +299,7 @@ namespace CPS_NoneDisplay.Data
                                     read_cmd_total_len = read_cmd.Length;
                                     read_checkkey_cmd_len = checkkey_read.Length;
                                     read_finish_cmd_len = read_finish_cmd.Length;
-                                    write_cmd_total_len = dat2.Length;
+                                    write_cmd_total_len = writeFrame.Length;
                                     write_checkkey_cmd_len = checkkey_write.Length;
                                     write_finish_cmd_len = write_finish_cmd.Length;
                                     single_comport = true;
@@ -342,20 +342,20 @@ namespace CPS_NoneDisplay.Data
                             int Cmodel = 0;
                             string codeData = "M4A-10W";
                             string codeData2 = "M4A-10W";
-                            int buf = bufForData.dataRadioInfo.Model;
+                            int model = bufForData.dataRadioInfo.Model;
                             byte[] byteModel = System.Text.Encoding.ASCII.GetBytes(codeData);
                             byte[] byteModel2 = System.Text.Encoding.ASCII.GetBytes(codeData2);
-                            int lod = byteModel.Length;
-                            int lod2 = byteModel2.Length;
+                            int modelLength = byteModel.Length;
+                            int modelLength2 = byteModel2.Length;
                             if (opDir == WRIFREQ_DIR.DIR_READ)//读对讲机 
                             {
                                 if (Cmodel == 0)
                                 {
-                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + lod; i++)
+                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + modelLength; i++)
                                     {
                                         if (byteModel[i - (handshake_cmd_len + 3)] == bufForReceiveData[i - 1])
                                         {
-                                            buf = 0;
+                                            model = 0;
                                             continue;
                                         }
                                         else
@@ -367,11 +367,11 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 if (Cmodel == 1)
                                 {
-                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + lod2; i++)
+                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + modelLength2; i++)
                                     {
                                         if (byteModel2[i - (handshake_cmd_len + 3)] == bufForReceiveData[i - 1])
                                         {
-                                            buf = 0;
+                                            model = 0;
                                             continue;
                                         }
                                         else
@@ -380,34 +380,34 @@ namespace CPS_NoneDisplay.Data
                                         }
                                     }
                                 }
-                                bufForData.dataRadioInfo.Model = buf;
+                                bufForData.dataRadioInfo.Model = model;
                                 state = STATE.STATE_HANDSHAKE4;
                             }
                             else if (opDir == WRIFREQ_DIR.DIR_WRITE)//写对讲机
                             {
-                                if (buf == 0)
+                                if (model == 0)
                                 {
-                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + lod; i++)
+                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + modelLength; i++)
                                     {
                                         if (byteModel[i - (handshake_cmd_len + 3)] == bufForReceiveData[i - 1])
                                         {
-                                            buf = 0;
+                                            model = 0;
                                             continue;
                                         }
                                         else
                                         {
-                                            buf = 1;
+                                            model = 1;
                                             break;//判读取机型2
                                         }
                                     }
                                 }
-                                if (buf == 1)
+                                if (model == 1)
                                 {
-                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + lod2; i++)
+                                    for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 3 + modelLength2; i++)
                                     {
                                         if (byteModel2[i - (handshake_cmd_len + 3)] == bufForReceiveData[i - 1])
                                         {
-                                            buf = 0;
+                                            model = 0;
                                             continue;
                                         }
                                         else
@@ -424,13 +424,13 @@ namespace CPS_NoneDisplay.Data
                             break;
 
                         case STATE.STATE_HANDSHAKE4:
-                            ASCIIEncoding asciiEncoding1 = new ASCIIEncoding();
-                            byte[] serilal = new byte[6];
+                            ASCIIEncoding asciiEncoding = new ASCIIEncoding();
+                            byte[] version = new byte[6];
                             for (int i = handshake_cmd_len + 3; i < handshake_cmd_len + 8; i++)
                             {
-                                serilal[i - (handshake_cmd_len + 3)] = bufForReceiveData[i + 8 - 1];
+                                version[i - (handshake_cmd_len + 3)] = bufForReceiveData[i + 8 - 1];
                             }
-                            explainRadioVersion(serilal);
+                            explainRadioVersion(version);
                             if (radioinfo1 == 1)
                             {
                                 if (opDir == WRIFREQ_DIR.DIR_READ)//读对讲机 
@@ -440,7 +440,7 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 else
                                 {
-                                    setRadioInfo2(bufForReceiveData, appData.dataRadioInfo);
+                                    checkFreqBand(bufForReceiveData, appData.dataRadioInfo);
 
                                     Composition_Package(checkkey_write);
                                     sp.Write(send_data_package, 0, checkkey_write.Length + 1);
@@ -450,7 +450,7 @@ namespace CPS_NoneDisplay.Data
                             else
                             {
                                 //密码
-                                byte[] btPWD = asciiEncoding1.GetBytes(FormProgressBar.OptPwd);//密码
+                                byte[] btPWD = asciiEncoding.GetBytes(FormProgressBar.OptPwd);//密码
                                 if (opDir == WRIFREQ_DIR.DIR_READ)//读对讲机 
                                 {
                                     explainFreqBand(bufForReceiveData);      //频段数据
@@ -467,8 +467,8 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 else
                                 {
-                                    setRadioInfo2(bufForReceiveData, appData.dataRadioInfo);
-                                    if (FreqBand == 1)
+                                    checkFreqBand(bufForReceiveData, appData.dataRadioInfo);
+                                    if (freqBandMismatch == 1)
                                     {
                                         return RESULT_STATE.ILLEAGE_FREDBAND;
                                     }
@@ -673,13 +673,13 @@ namespace CPS_NoneDisplay.Data
                                     {
                                         if (dat1[0] != 0xFF)
                                             lastsettime1 = dat1;
-                                        bufForData.dataSysInfor.Last_set_time = explainLastSetTime1(lastsettime1); ;//上次写频时间
+                                        bufForData.dataSysInfor.Last_set_time = explainLastSetTime(lastsettime1); ;//上次写频时间
                                     }
                                     else if (eepAddr == 0x0230)
                                     {
                                         if (dat1[0] != 0xFF)
                                             lastsettime2 = dat1;
-                                        bufForData.dataSysInfor.Last_set_time = bufForData.dataSysInfor.Last_set_time + explainLastSetTime1(lastsettime2);
+                                        bufForData.dataSysInfor.Last_set_time = bufForData.dataSysInfor.Last_set_time + explainLastSetTime(lastsettime2);
                                     }
                                     #endregion [rx data]
                                 }
@@ -831,41 +831,41 @@ namespace CPS_NoneDisplay.Data
                             if (eepAddr1 >= 0x03E0 && eepAddr1 < 0x0400)
                             {
                                 Byte[] Insertdat = setInsertData(appData.dataRadioInfo);
-                                Byte[] Radiodat = setRadioInfo1(appData.dataRadioInfo);
+                                Byte[] Radiodat = setRadioInfo(appData.dataRadioInfo);
                                 switch (eepAddr1)
                                 {
                                     case 0x03E0:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[i + 4 + 3] = Radiodat[i];
+                                            writeFrame[i + 4 + 3] = Radiodat[i];
                                         }
                                         break;
                                     case 0x03E8:
                                         for (int i = 0; i < 4; i++)
                                         {
-                                            dat2[i + 4 + 3] = Radiodat[i + 8];
+                                            writeFrame[i + 4 + 3] = Radiodat[i + 8];
                                         }
                                         break;
                                     case 0x03F0:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[i + 4 + 3] = Insertdat[i];
+                                            writeFrame[i + 4 + 3] = Insertdat[i];
                                         }
                                         break;
                                     case 0x03F8:
                                         for (int i = 8; i < 16; i++)
                                         {
-                                            dat2[i - 8 + 4 + 3] = Insertdat[i];
+                                            writeFrame[i - 8 + 4 + 3] = Insertdat[i];
                                         }
                                         break;
                                 }
                             }
                             #endregion [TX data]
-                            dat2[4] = (byte)(eepAddr1 >> 8);  //addrMsb
-                            dat2[5] = (byte)(eepAddr1);       //addrLsb
+                            writeFrame[4] = (byte)(eepAddr1 >> 8);  //addrMsb
+                            writeFrame[5] = (byte)(eepAddr1);       //addrLsb
                             
-                            Composition_Package(dat2);
-                            sp.Write(send_data_package, 0, dat2.Length + 1);
+                            Composition_Package(writeFrame);
+                            sp.Write(send_data_package, 0, writeFrame.Length + 1);
                             state = STATE.STATE_WRITE2;
                             timesForRetry = 3;
                             flagRetry = false;
@@ -878,9 +878,9 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     if (eepAddr1 <= 0x03F0)
                                     {
-                                        for (int i = 0; i < dat1.Length; i++)
+                                        for (int i = 0; i < blankWriteFrame.Length; i++)
                                         {
-                                            dat2[i] = dat1[i];
+                                            writeFrame[i] = blankWriteFrame[i];
                                         }
                                         eepAddr1 = (ushort)(eepAddr1 + 8);
                                         state = STATE.STATE_WRITE1;
@@ -940,22 +940,22 @@ namespace CPS_NoneDisplay.Data
                                 switch (eepAddr)
                                 {
                                     case 0x0200:
-                                        loadProgramPwd(dat2, appData.dataSysInfor);
+                                        loadProgramPwd(writeFrame, appData.dataSysInfor);
                                         break;
                                     case 0x0208:
-                                        loadSystemData1(dat2, appData.dataSysInfor);
+                                        loadSystemData1(writeFrame, appData.dataSysInfor);
                                         break;
                                     case 0x0210:
-                                        loadSystemData2(dat2, appData.dataSysInfor);
+                                        loadSystemData2(writeFrame, appData.dataSysInfor);
                                         break;
                                     case 0x0218:
-                                        loadSystemData3(dat2, appData.dataSysInfor);
+                                        loadSystemData3(writeFrame, appData.dataSysInfor);
                                         break;
                                     case 0x0220:
-                                        loadSystemData4(dat2, appData.dataSysInfor);
+                                        loadSystemData4(writeFrame, appData.dataSysInfor);
                                         break;
-                                    case 0x0228: loadLastSetTime(); for (int j = 0; j < 8; j++) dat2[7 + j] = lastsettime1[j]; break;
-                                    case 0x0230: for (int j = 0; j < 8; j++) dat2[7 + j] = lastsettime2[j]; break;
+                                    case 0x0228: loadLastSetTime(); for (int j = 0; j < 8; j++) writeFrame[7 + j] = lastsettime1[j]; break;
+                                    case 0x0230: for (int j = 0; j < 8; j++) writeFrame[7 + j] = lastsettime2[j]; break;
                                 }
 
                             }
@@ -964,27 +964,27 @@ namespace CPS_NoneDisplay.Data
                                 switch (eepAddr)
                                 {
                                     case 0x03C0:
-                                        for (int t = 7; t < dat2.Length; t++)
+                                        for (int t = 7; t < writeFrame.Length; t++)
                                         {
-                                            dat2[t] = DataApplication.data03c0[t - 7];   // DTMF语音数据
+                                            writeFrame[t] = DataApplication.data03c0[t - 7];   // DTMF语音数据
                                         }
                                         break;
                                     case 0x03C8:
-                                        for (int t = 7; t < dat2.Length; t++)
+                                        for (int t = 7; t < writeFrame.Length; t++)
                                         {
-                                            dat2[t] = DataApplication.data03c0[8 + t - 7];// DTMF语音数据
+                                            writeFrame[t] = DataApplication.data03c0[8 + t - 7];// DTMF语音数据
                                         }
                                         break;
                                     case 0x03D0:
-                                        for (int t = 7; t < dat2.Length; t++)
+                                        for (int t = 7; t < writeFrame.Length; t++)
                                         {
-                                            dat2[t] = DataApplication.data03c0[16 + t - 7];// DTMF语音数据
+                                            writeFrame[t] = DataApplication.data03c0[16 + t - 7];// DTMF语音数据
                                         }
                                         break;
                                     case 0x03D8:
-                                        for (int t = 7; t < dat2.Length; t++)
+                                        for (int t = 7; t < writeFrame.Length; t++)
                                         {
-                                            dat2[t] = DataApplication.data03c0[24 + t - 7];// DTMF语音数据
+                                            writeFrame[t] = DataApplication.data03c0[24 + t - 7];// DTMF语音数据
                                         }
                                         break;
                                 }//switch (eepAddr)
@@ -1006,25 +1006,25 @@ namespace CPS_NoneDisplay.Data
                                 if ((eepAddr & 0x0008) == 0x0008)//写信道的CDCSS，CTCSS类型等参数
                                 {
                                     Byte[] k = caculateSubAudio(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxCtsDcs);
-                                    dat2[7] = k[0];
-                                    dat2[8] = k[1];
+                                    writeFrame[7] = k[0];
+                                    writeFrame[8] = k[1];
                                     k = caculateSubAudio(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].TxCtsDcs);
-                                    dat2[9] = k[0];
-                                    dat2[10] = k[1];
+                                    writeFrame[9] = k[0];
+                                    writeFrame[10] = k[1];
 
-                                    dat2[11] = dat2[12] = dat2[13] = 0x00;
-                                    dat2[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].PowerMode << 7);
-                                    dat2[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].BandWide << 6);
-                                    dat2[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].ScanAdd << 5);
-                                    dat2[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Detected_Code << 1);
-                                    dat2[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].JmpFreq);
-                                    dat2[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Cepstrum << 7);
-                                    dat2[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].EscapeNet << 6);
-                                    dat2[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].BusyLock << 4);
-                                    dat2[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].SqueryMode);
-                                    dat2[13] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Compand << 7);
-                                    dat2[13] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Scram << 6);
-                                    dat2[13] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].AutoCall);
+                                    writeFrame[11] = writeFrame[12] = writeFrame[13] = 0x00;
+                                    writeFrame[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].PowerMode << 7);
+                                    writeFrame[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].BandWide << 6);
+                                    writeFrame[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].ScanAdd << 5);
+                                    writeFrame[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Detected_Code << 1);
+                                    writeFrame[11] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].JmpFreq);
+                                    writeFrame[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Cepstrum << 7);
+                                    writeFrame[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].EscapeNet << 6);
+                                    writeFrame[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].BusyLock << 4);
+                                    writeFrame[12] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].SqueryMode);
+                                    writeFrame[13] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Compand << 7);
+                                    writeFrame[13] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].Scram << 6);
+                                    writeFrame[13] |= (byte)(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].AutoCall);
                                     numOfChannel++;
                                 }
                                 else//写信道的频率
@@ -1032,15 +1032,15 @@ namespace CPS_NoneDisplay.Data
                                     if (appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxFreq != "")
                                     {
                                         Byte[] k = caculateFreqForTx(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].RxFreq);
-                                        dat2[7] = k[0];
-                                        dat2[8] = k[1];
-                                        dat2[9] = k[2];
-                                        dat2[10] = k[3];
+                                        writeFrame[7] = k[0];
+                                        writeFrame[8] = k[1];
+                                        writeFrame[9] = k[2];
+                                        writeFrame[10] = k[3];
                                         k = caculateFreqForTx(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfChannel].TxFreq);
-                                        dat2[11] = k[0];
-                                        dat2[12] = k[1];
-                                        dat2[13] = k[2];
-                                        dat2[14] = k[3];
+                                        writeFrame[11] = k[0];
+                                        writeFrame[12] = k[1];
+                                        writeFrame[13] = k[2];
+                                        writeFrame[14] = k[3];
                                     }
                                 }
                             }
@@ -1062,16 +1062,16 @@ namespace CPS_NoneDisplay.Data
                                 byte[] buf2 = loadFreqMeasureCode(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code, appData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Detected_Code_Type);
                                 for (int i = 0; i < 4; i++)
                                 {
-                                    dat2[7 + i] = buf1[i];
-                                    dat2[11 + i] = buf2[i];
+                                    writeFrame[7 + i] = buf1[i];
+                                    writeFrame[11 + i] = buf2[i];
                                 }
                                 numOfDetectCode++;
                             }
                             #endregion [TX data]
-                            dat2[4] = (byte)(eepAddr >> 8);  //addrMsb
-                            dat2[5] = (byte)(eepAddr);       //addrLsb
-                            Composition_Package(dat2);
-                            sp.Write(send_data_package, 0, dat2.Length + 1);
+                            writeFrame[4] = (byte)(eepAddr >> 8);  //addrMsb
+                            writeFrame[5] = (byte)(eepAddr);       //addrLsb
+                            Composition_Package(writeFrame);
+                            sp.Write(send_data_package, 0, writeFrame.Length + 1);
                             state = STATE.STATE_WRITE2;
                             timesForRetry = 3;
                             flagRetry = false;
@@ -1094,9 +1094,9 @@ namespace CPS_NoneDisplay.Data
                                         {
                                             eepAddr = 0x0400;
                                         }
-                                        for (int i = 0; i < dat1.Length; i++)
+                                        for (int i = 0; i < blankWriteFrame.Length; i++)
                                         {
-                                            dat2[i] = dat1[i];
+                                            writeFrame[i] = blankWriteFrame[i];
                                         }
                                         state = STATE.STATE_WRITE1;
                                     }
@@ -1472,8 +1472,8 @@ namespace CPS_NoneDisplay.Data
         private void explainInsertData(byte[] data1, byte[] data2)
         {
             int i;
-            string tpwd = "";
-            byte[] readOpPwd = new byte[16];
+            string text = "";
+            byte[] bytes = new byte[16];
             //read from DSP
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();
 
@@ -1481,12 +1481,12 @@ namespace CPS_NoneDisplay.Data
             {
                 if ((data1[i] < 32) || (data1[i] > 126))
                 {
-                    readOpPwd[i] = 0;
+                    bytes[i] = 0;
                     break;
                 }
                 else
                 {
-                    readOpPwd[i] = data1[i];
+                    bytes[i] = data1[i];
                 }
             }
             for (i = 8; i < 16; i++)
@@ -1495,49 +1495,49 @@ namespace CPS_NoneDisplay.Data
                     break;
                 else
                 {
-                    readOpPwd[i] = 0;
-                    readOpPwd[i] = data2[i - 8];
+                    bytes[i] = 0;
+                    bytes[i] = data2[i - 8];
                 }
             }
             if (i > 0)
             {
-                tpwd = asciiEncoding.GetString(readOpPwd, 0, i);
+                text = asciiEncoding.GetString(bytes, 0, i);
             }
             else
             {
-                tpwd = "";
+                text = "";
             }
-            bufForData.dataRadioInfo.Embeddedinformation = tpwd;
+            bufForData.dataRadioInfo.Embeddedinformation = text;
         }
 
         private void explainRadioVersion(byte[] data)
         {
             int i;
-            string tpwd = "";
-            byte[] readOpPwd = new byte[16];
+            string text = "";
+            byte[] bytes = new byte[16];
             //read from DSP
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();
             for (i = 0; i < 6; i++)
             {
                 if ((data[i] < 32) || (data[i] > 126))
                 {
-                    readOpPwd[i] = 0;
+                    bytes[i] = 0;
                     break;
                 }
                 else
                 {
-                    readOpPwd[i] = data[i];
+                    bytes[i] = data[i];
                 }
             }
             if (i > 0)
             {
-                tpwd = asciiEncoding.GetString(readOpPwd, 0, i);
+                text = asciiEncoding.GetString(bytes, 0, i);
             }
             else
             {
-                tpwd = "";
+                text = "";
             }
-            bufForData.dataRadioInfo.SoftwareVersion = tpwd;
+            bufForData.dataRadioInfo.SoftwareVersion = text;
 
         }
 
@@ -1552,8 +1552,8 @@ namespace CPS_NoneDisplay.Data
         private void explainRadioInfo(byte[] data1, byte[] data2)
         {
             int i;
-            string tpwd = "";
-            byte[] readOpPwd = new byte[16];
+            string text = "";
+            byte[] bytes = new byte[16];
             //read from DSP
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();
 
@@ -1565,7 +1565,7 @@ namespace CPS_NoneDisplay.Data
                 }
                 else
                 {
-                    readOpPwd[i] = data1[i];
+                    bytes[i] = data1[i];
                 }
             }
             for (i = 8; i < 12; i++)
@@ -1574,26 +1574,25 @@ namespace CPS_NoneDisplay.Data
                     break;
                 else
                 {
-                    readOpPwd[i] = 0;
-                    readOpPwd[i] = data2[i - 8];
+                    bytes[i] = 0;
+                    bytes[i] = data2[i - 8];
                 }
             }
             if (i > 0)
             {
-                tpwd = asciiEncoding.GetString(readOpPwd, 0, i);
+                text = asciiEncoding.GetString(bytes, 0, i);
             }
             else
             {
-                tpwd = "";
+                text = "";
             }
-            bufForData.dataRadioInfo.SerialNumber = tpwd;
+            bufForData.dataRadioInfo.SerialNumber = text;
         }
 
-        private String explainLastSetTime1(byte[] data1)
+        private String explainLastSetTime(byte[] data1)
         {
             int i;
-            string tpwd = "";
-            byte[] readOpPwd = new byte[8];
+            byte[] bytes = new byte[8];
             //read from DSP
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();
 
@@ -1601,54 +1600,52 @@ namespace CPS_NoneDisplay.Data
             {
                 if ((data1[i] < 32) || (data1[i] > 126))
                 {
-                    readOpPwd[i] = 0;
+                    bytes[i] = 0;
                     break;
                 }
                 else
                 {
-                    readOpPwd[i] = data1[i];
+                    bytes[i] = data1[i];
                 }
             }
 
-            tpwd = asciiEncoding.GetString(readOpPwd, 0, 8);
-
-            return tpwd;
+            return asciiEncoding.GetString(bytes, 0, 8);
         }
 
       private String explainFreqMeasureCode(byte[] data1)
         {
-            string tpwd = "";
-            byte[] readOpPwd = new byte[8];
-            readOpPwd[0] = (byte)((data1[0] & 0xf0) >> 4);
-            readOpPwd[1] = (byte)((data1[0]) & 0x0f);
-            readOpPwd[2] = (byte)((data1[1] & 0xf0) >> 4);
-            readOpPwd[3] = (byte)((data1[1]) & 0x0f);
-            readOpPwd[4] = (byte)((data1[2] & 0xf0) >> 4);
-            readOpPwd[5] = (byte)((data1[2]) & 0x0f);
-            readOpPwd[6] = (byte)((data1[3] & 0xf0) >> 4);
-            readOpPwd[7] = (byte)((data1[3]) & 0x0f);
+            string hex = "";
+            byte[] nibbles = new byte[8];
+            nibbles[0] = (byte)((data1[0] & 0xf0) >> 4);
+            nibbles[1] = (byte)((data1[0]) & 0x0f);
+            nibbles[2] = (byte)((data1[1] & 0xf0) >> 4);
+            nibbles[3] = (byte)((data1[1]) & 0x0f);
+            nibbles[4] = (byte)((data1[2] & 0xf0) >> 4);
+            nibbles[5] = (byte)((data1[2]) & 0x0f);
+            nibbles[6] = (byte)((data1[3] & 0xf0) >> 4);
+            nibbles[7] = (byte)((data1[3]) & 0x0f);
             for (int i = 0; i < 8; i++)
             {
-                tpwd += number_Table[readOpPwd[i]];
+                hex += number_Table[nibbles[i]];
             }
-            return tpwd;
+            return hex;
         }
 
         private String explainCHFMCode(byte[] dat1, int row, int zoneIdx)
         {
-            string tpwd = "";
-            string buf = explainFreqMeasureCode(dat1);
+            string code = "";
+            string hex = explainFreqMeasureCode(dat1);
             if ((dat1[0]) == 0x17)
             {
                 bufForData.dataZone.ListZone[zoneIdx].DataChannelList[row].Detected_Code_Type = 0;
                 byte[] buffer = new byte[3];
                 Array.Copy(dat1, 1, buffer, 0, 3);
-                tpwd = CommonFuncticon.octal_code_process(buffer);
+                code = CommonFuncticon.octal_code_process(buffer);
             }
             else if ((dat1[0]) == 0x18)
             {
                 bufForData.dataZone.ListZone[zoneIdx].DataChannelList[row].Detected_Code_Type = 1;
-                tpwd = buf.Substring(2, 6);
+                code = hex.Substring(2, 6);
             }
 
             else if ((dat1[0]) == 0x01)
@@ -1656,16 +1653,16 @@ namespace CPS_NoneDisplay.Data
                 bufForData.dataZone.ListZone[zoneIdx].DataChannelList[row].Detected_Code_Type = 2;
                 byte[] buffer = new byte[3];
                 Array.Copy(dat1, 1, buffer, 0, 3);
-                tpwd = explainFM01code(buffer);
+                code = explainFM01code(buffer);
             }
             else
             {
                 bufForData.dataZone.ListZone[zoneIdx].DataChannelList[row].Detected_Code_Type = 0;
-                tpwd = "";
+                code = "";
             }
 
            
-                return tpwd;
+                return code;
         }
  
       private String explainFM01code(byte[] dat)
@@ -1673,8 +1670,8 @@ namespace CPS_NoneDisplay.Data
             int num = dat[0];
             num = (num << 8) | dat[1];
             num = (num << 8) | dat[2];
-            double tmp = num / 10.0;
-            if (tmp > 260)
+            double tone = num / 10.0;
+            if (tone > 260)
             {
                 if (FormMain.GetLang() == "English")
                 {
@@ -1685,7 +1682,7 @@ namespace CPS_NoneDisplay.Data
                     return "无";
                 }
             }
-            else return tmp.ToString("F1");
+            else return tone.ToString("F1");
         }
 
         //低位換到高位
@@ -2033,7 +2030,7 @@ namespace CPS_NoneDisplay.Data
             return tmp;
         }
 
-        private Byte[] setRadioInfo1(DataRadioInfo data)
+        private Byte[] setRadioInfo(DataRadioInfo data)
         {
             Byte[] tmp = new byte[12];
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();
@@ -2045,11 +2042,11 @@ namespace CPS_NoneDisplay.Data
             return tmp;
         }
 
-        private void setRadioInfo2(byte[] buffer, DataRadioInfo data)
+        private void checkFreqBand(byte[] buffer, DataRadioInfo data)
         {
             if (buffer[9] != (byte)(data.FrequencyBand))
             {
-                FreqBand = 1;
+                freqBandMismatch = 1;
             }
         }   
         #endregion
