@@ -288,7 +288,7 @@ namespace CPS_NoneDisplay.Data
                             {
                                 break;
                             }
-                            if (sp.BytesToRead >= (12 + 16))//M4A/M4AB握手信息 PD-M4A1
+                            if (sp.BytesToRead >= (handshake.Length + 16))//M4A/M4AB握手信息 PD-M4A1
                             {
                                 sp.Read(bufForReceiveData, 0, sp.BytesToRead);
                                 if (bufForReceiveData[3] == 0x43 && bufForReceiveData[4] == 0x4F && bufForReceiveData[5] == 0x4E && bufForReceiveData[6] == 0x4E &&
@@ -313,8 +313,8 @@ namespace CPS_NoneDisplay.Data
                             }
                             else if (sp.BytesToRead >= 16)//PRO握手信息 PD-M4A2  
                             {
-                                System.Threading.Thread.Sleep(40);//an echoed (one-wire) reply still coming in reaches 12 + 16 bytes meanwhile
-                                if (sp.BytesToRead >= (12 + 16))
+                                System.Threading.Thread.Sleep(40);//an echoed (one-wire) reply still coming in reaches handshake.Length + 16 bytes meanwhile
+                                if (sp.BytesToRead >= (handshake.Length + 16))
                                     break;
                                 sp.Read(bufForReceiveData, 0, sp.BytesToRead);
                                 if (bufForReceiveData[0] == 0x0F)
