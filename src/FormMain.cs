@@ -248,14 +248,12 @@ namespace CPS_NoneDisplay
         /// </summary>
         private bool getSettingFile()  //获取端口和语言
         {
-            string filename = "";
-            string strsettingNow = "";
             StringBuilder temp = new StringBuilder(255);
             try
             {
-                filename = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
+                string filename = System.Windows.Forms.Application.StartupPath + "\\Setting.ini";
                 GetPrivateProfileString("Config", "lang", "Error", temp, 255, filename);
-                strsettingNow = temp.ToString();
+                string strsettingNow = temp.ToString();
                 if (strsettingNow == "Chinese")
                 {
                     language = strsettingNow;
