@@ -154,20 +154,6 @@ namespace CPS_NoneDisplay.Data
             return sum;
         }
 
-        private static String ToHexString(byte[] bytes)
-        {
-            string hexString = string.Empty;
-            if (bytes != null)
-            {
-                StringBuilder strB = new StringBuilder();
-                for (int i = 0; i < bytes.Length; i++)
-                {
-                    strB.Append(bytes[i].ToString("X2"));
-                }
-                hexString = strB.ToString();
-            }
-            return hexString;
-        }
         #endregion
 
         #region [接口库]
