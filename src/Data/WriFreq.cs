@@ -747,12 +747,7 @@ namespace CPS_NoneDisplay.Data
                                     }
                                     if ((dat1[0] != 0xFF))
                                     {
-                                        Byte[] buf1 = new Byte[4];
-                                        for (int k = 0; k < 4; k++)
-                                        {
-                                            buf1[k] = dat1[k + 0];
-                                        }
-                                        bufForData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code = explainCHFMCode(buf1, numOfDetectCode, numOfZone);
+                                        bufForData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code = explainCHFMCode(dat1, numOfDetectCode, numOfZone);
                                     }
                                     numOfDetectCode++;
                                 }
