@@ -1475,7 +1475,6 @@ namespace CPS_NoneDisplay.Data
                     break;
                 else
                 {
-                    bytes[i] = 0;
                     bytes[i] = data2[i - 8];
                 }
             }
@@ -1554,7 +1553,6 @@ namespace CPS_NoneDisplay.Data
                     break;
                 else
                 {
-                    bytes[i] = 0;
                     bytes[i] = data2[i - 8];
                 }
             }
