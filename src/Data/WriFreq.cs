@@ -1039,11 +1039,11 @@ namespace CPS_NoneDisplay.Data
                                     numOfZone += 1;
                                 }
                                 //写CH频率测量代码
-                                byte[] buf1 = loadFreqMeasureCode(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code, appData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Detected_Code_Type);
+                                byte[] measureCode = loadFreqMeasureCode(appData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Frequency_Measuring_Code, appData.dataZone.ListZone[numOfZone].DataChannelList[numOfDetectCode].Detected_Code_Type);
                                 for (int i = 0; i < 4; i++)
                                 {
-                                    writeFrame[7 + i] = buf1[i];
-                                    writeFrame[11 + i] = buf1[i];
+                                    writeFrame[7 + i] = measureCode[i];
+                                    writeFrame[11 + i] = measureCode[i];
                                 }
                                 numOfDetectCode++;
                             }
